@@ -1,0 +1,58 @@
+using System;
+using System.Diagnostics;
+
+namespace Win_IPDT
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+
+            try
+                {
+
+                
+            // Start the child process.
+              Process p = new Process();
+              p.StartInfo.FileName = "IPDT_CheckForUpdate.exe";
+              p.StartInfo.Arguments = "";
+              p.StartInfo.UseShellExecute = false;
+              p.StartInfo.CreateNoWindow = true;
+              p.Start();
+        }
+        catch
+            {
+        }
+  
+            try {
+            Process p3 = new Process();
+              p3.StartInfo.FileName = "Java.exe"; 
+             p3.StartInfo.Arguments=" -jar IPDT_GUI_OSI.jar";
+            p3.StartInfo.UseShellExecute = false;
+            p3.StartInfo.CreateNoWindow = true;
+
+            p3.Start();
+            p3.WaitForExit();
+            Process[] processes = Process.GetProcesses();
+            foreach (Process pr in processes)
+            {
+                if (pr.ProcessName.StartsWith("IPDT"))
+                {
+                    pr.Kill();
+                }
+                if (pr.ProcessName.StartsWith("ipdt"))
+                {
+                    pr.Kill();
+                }
+            
+            }
+            Environment.Exit(0);
+            }
+            catch
+            { 
+            Form1 displayform = new Form1();
+                System.Windows.Forms.Application.Run(displayform);
+            }
+        }
+    }
+}
