@@ -25,14 +25,14 @@ namespace Win_IPDT
         }
   
             try {
-            Process p3 = new Process();
-              p3.StartInfo.FileName = "Java.exe"; 
-             p3.StartInfo.Arguments=" -jar IPDT_GUI_OSI.jar";
-            p3.StartInfo.UseShellExecute = false;
-            p3.StartInfo.CreateNoWindow = true;
+            Process java = new Process();
+              java.StartInfo.FileName = "Java.exe"; 
+             java.StartInfo.Arguments=" -jar IPDT_GUI_OSI.jar";
+            java.StartInfo.UseShellExecute = false;
+            java.StartInfo.CreateNoWindow = true;
 
-            p3.Start();
-            p3.WaitForExit();
+            java.Start();
+            java.WaitForExit();
             Process[] processes = Process.GetProcesses();
             foreach (Process pr in processes)
             {
